@@ -1,6 +1,6 @@
 using RimWorld;
 using Verse;
-using Harmony;
+using HarmonyLib;
 using UnityEngine;
 using System.Reflection;
 
@@ -11,7 +11,7 @@ namespace BSL
     {
         static BSL()
         {
-            var harmony = HarmonyInstance.Create("com.github.dallalor.bsl");
+            var harmony = new Harmony("com.github.dallalor.bsl");
             // Applies every [HarmonyPatch] class in this assembly, including the Resting getter
             // postfix.
             harmony.PatchAll(Assembly.GetExecutingAssembly());
