@@ -35,8 +35,7 @@ namespace BSL
                 {
                     // Only Building_PlantGrower counts, and one match on any occupied tile is
                     // enough.
-                    var building = things[i] as Building_PlantGrower;
-                    if (building != null)
+                    if (things[i] is Building_PlantGrower)
                     {
                         inGrower = true;
                     }
